@@ -1,4 +1,4 @@
-using GALREVAN.Framework.Interfaces;
+using GALREVAN.Framework.Entities.Interfaces;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq.Expressions;

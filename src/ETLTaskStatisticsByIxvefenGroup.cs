@@ -4,7 +4,7 @@
  * string replaces the list, and reading it serializes the list again.
  */
 using Newtonsoft.Json;
-using GALREVAN.Framework.Entities;
+using GALREVAN.Framework.Entities.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

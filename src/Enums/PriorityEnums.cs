@@ -1,0 +1,9 @@
+namespace GALREVAN.ProjectManagement.Entities.Enums
+{
+    public enum PriorityEnums
+    {
+        Low,
+        Medium,
+        High
+    }
+}
