@@ -38,7 +38,7 @@ namespace GALREVAN.ProjectManagement.ExtendEntities
                     // gives two items.
                     try
                     {
-                        MetadataFieldValuesObj = Newtonsoft.Json.JsonConvert.DeserializeObject<List<string>>(value);
+                        MetadataFieldValuesObj = JsonConvert.DeserializeObject<List<string>>(value);
                     }
                     catch { MetadataFieldValuesObj = null; }
 
@@ -49,7 +49,7 @@ namespace GALREVAN.ProjectManagement.ExtendEntities
                 // A null list reads back as null rather than "[]", so a missing list stays missing
                 // after a round trip.
                 if (MetadataFieldValuesObj != null)
-                    return Newtonsoft.Json.JsonConvert.SerializeObject(MetadataFieldValuesObj);
+                    return JsonConvert.SerializeObject(MetadataFieldValuesObj);
                 else
                     return null;
             }
